@@ -1,0 +1,12 @@
+using System.Windows.Controls;
+
+namespace ObdaVel.BimTreeCore.UI.ParametersSelection;
+
+public partial class OrderItemsControlView
+{
+    public OrderItemsControlView()
+    {
+        // Only loads the XAML; this control has no code-behind logic.
+        InitializeComponent();
+    }
+}
