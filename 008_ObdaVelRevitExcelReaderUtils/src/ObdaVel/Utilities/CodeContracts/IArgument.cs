@@ -1,0 +1,7 @@
+namespace ObdaVel.Utilities.CodeContracts
+{
+    public interface IArgument<T>
+    {
+        T Value { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ObdaVel.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Shared
+    }
+}

@@ -1,0 +1,4 @@
+namespace ObdaVel.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+public interface IParsedElement
+{
+}

@@ -1,0 +1,4 @@
+namespace ObdaVel.GeometryAnalyzer.Models;
+public class FaceInfo
+{
+}

@@ -1,0 +1,6 @@
+namespace ObdaVel.ElementUtils.Accessories.Creation
+{
+    public enum CncCommand
+    {
+    }
+}
