@@ -20,6 +20,7 @@ public partial class SimpleSelectItemsMainWindow
         // DataContext must already be a ViewModelBase when the window loads, and the handler
         // detaches itself so ViewLoaded runs once.
         var viewModel = (ViewModelBase)DataContext;
+        viewModel.Close += CloseView;
         viewModel.ViewLoaded();
         Loaded -= MainView_Loaded;
     }

@@ -23,6 +23,7 @@ public partial class SelectParametersMainView
     {
         // DataContext must be a ViewModelBase by load time; detaching makes ViewLoaded run once.
         var viewModel = (ViewModelBase)DataContext;
+        viewModel.Close += CloseView;
         viewModel.ViewLoaded();
         Loaded -= MainView_Loaded;
     }

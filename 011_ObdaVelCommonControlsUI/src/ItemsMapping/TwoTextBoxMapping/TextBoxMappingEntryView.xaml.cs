@@ -1,4 +1,3 @@
-using ObdaVel.CommonControls.UI.ItemsMapping.Base.MVVM.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 

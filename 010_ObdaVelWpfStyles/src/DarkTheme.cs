@@ -1,0 +1,6 @@
+namespace ObdaVel.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace ObdaVel.Wpf.Styles
+{
+    public class LightTheme : IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ObdaVel.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

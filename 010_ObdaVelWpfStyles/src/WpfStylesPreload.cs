@@ -1,0 +1,9 @@
+namespace ObdaVel.Wpf.Styles
+{
+    /// <summary>
+    /// Creating one loads this assembly (see Preloader.Load).
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}

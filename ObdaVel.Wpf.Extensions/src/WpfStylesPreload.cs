@@ -1,0 +1,8 @@
+namespace ObdaVel.Wpf.Extensions;
+
+/// <summary>
+/// Creating one loads this assembly (see Preloader.Load).
+/// </summary>
+public class WpfStylesPreload
+{
+}
