@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using ObdaVel.Revit.SmartBrowser;
 using ObdaVel.SmartBrowser.UI.ViewModels.OptionsViewModel;
 
 namespace ObdaVel.SmartBrowser.UI.Views.OptionsView;

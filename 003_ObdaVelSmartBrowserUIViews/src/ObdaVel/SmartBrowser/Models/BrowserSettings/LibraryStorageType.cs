@@ -1,0 +1,9 @@
+namespace ObdaVel.SmartBrowser.Models.BrowserSettings
+{
+	public enum LibraryStorageType
+	{
+		Local,
+		Network,
+		Cloud
+	}
+}
