@@ -30,7 +30,7 @@ namespace ObdaVel.SmartBrowser.UI.ViewModels.OptionsViewModel
 		public void SetActiveLibraryLocation( LibraryLocation library )
 		{
 			OptionsMainVm.ActiveLibraryLocation = library;
-			OptionsMainVm.EnableOptionButtonIfNotCloud = library.StorageType != LibraryStorageType.Cloud;
+			OptionsMainVm.EnableOptionButtonIfNotCloud = !OptionsMainVm.IsCloud;
 		}
 	}
 }
