@@ -1,5 +1,7 @@
+using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using ObdaVel.ElementExtentions.StorageClasses;
+using ObdaVel.ElementExtentions.StorageClasses.CNC.DataClasses;
 using Xunit;
 
 namespace ObdaVel.Tests
@@ -31,6 +33,23 @@ namespace ObdaVel.Tests
             var item = data.AddItem(new Element(), new Element());
 
             Assert.Equal(new[] { item }, data.Items);
+        }
+
+        [Fact]
+        public void CncCommandInfo_SettersRaisePropertyChangedWithTheirNames()
+        {
+            var info = new CncCommandInfo();
+            var raised = new List<string>();
+            info.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
+
+            info.Command = default;
+            info.CommandCode = "G1";
+            info.DimensionFromStartEnd = 10;
+            info.CommandTolerance = 0.5;
+            info.CommandLength = 600;
+
+            Assert.Equal(new[] { "Command", "CommandCode", "DimensionFromStartEnd", "CommandTolerance", "CommandLength" }, raised);
+            Assert.Equal(600, info.CommandLength);
         }
     }
 }

@@ -20,6 +20,7 @@ public partial class OptionsMainView : UserControl
 				}
 				catch (Exception)
 				{
+						throw;
 				}
 
 
