@@ -59,6 +59,6 @@ public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrder
 	/// Orders by defaultIndex only, so sorting with this restores the default field order;
 	/// currentIndex is ignored and a null entry throws.
 	/// </summary>
-	public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2) =>
-		index1.defaultIndex.CompareTo(index2.defaultIndex);
+	public int Compare(ListViewFieldsOrderListClass first, ListViewFieldsOrderListClass second) =>
+		first.defaultIndex.CompareTo(second.defaultIndex);
 }
